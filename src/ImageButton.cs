@@ -7,6 +7,8 @@ namespace IgageButtonLib
 {
 public partial class ImageButton : Button
 {
+private Image _UpImage, _HoverImage, _DownImage;
+
 public ImageButton()
 {
 Image = this.UpImage;

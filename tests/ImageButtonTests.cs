@@ -1,0 +1,25 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+public class ImageButtonTests : IgageButtonLib.ImageButton
+{
+[Fact]
+public void ShowsTheImageOfEachMouseState()
+{
+Image up = new Bitmap(1, 1), hover = new Bitmap(1, 1), down = new Bitmap(1, 1);
+UpImage = up;
+HoverImage = hover;
+DownImage = down;
+OnMouseEnter(EventArgs.Empty);
+Assert.Same(hover, Image);
+OnMouseLeave(EventArgs.Empty);
+Assert.Same(up, Image);
+var press = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+OnMouseDown(press);
+Assert.Same(down, Image);
+OnMouseUp(press);
+Assert.Same(up, Image);
+}
+}
