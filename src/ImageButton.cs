@@ -76,6 +76,7 @@ this.Image = this.UpImage;
 
 protected override void OnClick(EventArgs e) 
 {
+base.OnClick(e);
 }
 }
 }

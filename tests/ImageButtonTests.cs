@@ -22,4 +22,13 @@ Assert.Same(down, Image);
 OnMouseUp(press);
 Assert.Same(up, Image);
 }
+
+[Fact]
+public void RaisesClickForItsCaller()
+{
+var clicked = false;
+Click += (sender, e) => clicked = true;
+OnClick(EventArgs.Empty);
+Assert.True(clicked);
+}
 }
