@@ -23,6 +23,7 @@ return _UpImage;
 set
 {
 _UpImage = value;
+Image = value;
 }
 }
 

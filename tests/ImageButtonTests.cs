@@ -12,6 +12,7 @@ Image up = new Bitmap(1, 1), hover = new Bitmap(1, 1), down = new Bitmap(1, 1);
 UpImage = up;
 HoverImage = hover;
 DownImage = down;
+Assert.Same(up, Image);
 OnMouseEnter(EventArgs.Empty);
 Assert.Same(hover, Image);
 OnMouseLeave(EventArgs.Empty);
